@@ -2,6 +2,7 @@ using BepInEx;
 using R2API;
 namespace MissYou
 {
+    [BepInPlugin("com.MissYou.PressF", "Miss You", "1.0.0")]
     public class PressFToPayRespects : BaseUnityPlugin
     {
         public void Awake()
